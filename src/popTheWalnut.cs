@@ -5,14 +5,14 @@ using UnityEngine;
 /// </summary>
 public class SlowLeftMover : MonoBehaviour {
     public virtual void Update() {
-        ((Component)this).transform.Translate(new Vector3((float)(-4), (float)0, (float)0) * Time.deltaTime);
+        transform.Translate(new Vector3(-4, 0, 0) * Time.deltaTime);
     }
     public virtual void Main() {
     }
 }
 public class FastLeftMover : MonoBehaviour {
     public virtual void Update() {
-        ((Component)this).transform.Translate(new Vector3((float)(-5), (float)0, (float)0) * Time.deltaTime);
+        transform.Translate(new Vector3(-5, 0, 0) * Time.deltaTime);
     }
     public virtual void Main() {
     }
@@ -22,7 +22,7 @@ public class FastLeftMover : MonoBehaviour {
 /// </summary>
 public class move_r : MonoBehaviour {
     public virtual void Update() {
-        ((Component)this).transform.Translate(new Vector3((float)(-14), (float)0, (float)0) * Time.deltaTime);
+        transform.Translate(new Vector3(-14, 0, 0) * Time.deltaTime);
     }
     public virtual void Main() {
     }
