@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang.Runtime;
 public class Fps : MonoBehaviour {
     public float updateInterval;
     double lastInterval;
@@ -14,7 +13,7 @@ public class Fps : MonoBehaviour {
         frames = 0;
     }
     public virtual void OnGUI() {
-        GUILayout.Label(RuntimeServices.op_Addition("fps:" , fps.ToString("f2")), new GUILayoutOption[] {  });
+        GUILayout.Label("fps:" + fps.ToString("f2"));
     }
     public virtual void Update() {
         frames++;

@@ -22,9 +22,8 @@ namespace UnityEngine {
     public static class Time {
         public static float deltaTime, realtimeSinceStartup;
     }
-    public class GUILayoutOption { }
     public static class GUILayout {
-        public static void Label(string text, GUILayoutOption[] options) {
+        public static void Label(string text) {
             System.Console.WriteLine(text);
         }
     }
